@@ -1,5 +1,6 @@
 //Substituto do Xamarin.Forms e da sua plataforma android.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Content;
@@ -38,6 +39,17 @@ namespace Xamarin.Forms
         public static Context Context;
         public static void Init(Context activity, Bundle bundle) => Context = activity;
     }
+
+    public static class DependencyService
+    {
+        static readonly Dictionary<Type, object> instances = new();
+
+        public static T Get<T>()
+        {
+            var type = typeof(Forms).Assembly.GetCustomAttributes<DependencyAttribute>().First(d => typeof(T).IsAssignableFrom(d.Implementor)).Implementor;
+            return (T)(instances.TryGetValue(type, out var instance) ? instance : instances[type] = Activator.CreateInstance(type));
+        }
+    }
 }
 
 namespace Xamarin.Forms.Platform.Android
@@ -52,9 +64,7 @@ namespace Xamarin.Forms.Platform.Android
         public Context Context => Forms.Context;
         public View Element;
         public global::Android.Views.View Control;
-
         protected virtual void OnElementChanged(ElementChangedEventArgs<View> e) { }
-
         protected void SetNativeControl(global::Android.Views.View control) => Control = control;
 
         public void SetElement(View element)
@@ -73,8 +83,7 @@ namespace Xamarin.Forms.Platform.Android
         public void LoadApplication(Application application)
         {
             var element = application.MainPage.Content;
-            var target = GetType().Assembly.GetCustomAttributes<ExportRendererAttribute>().First(a => a.Handler == element.GetType()).Target;
-            Renderer = (ViewRenderer)Activator.CreateInstance(target);
+            Renderer = (ViewRenderer)Activator.CreateInstance(GetType().Assembly.GetCustomAttributes<ExportRendererAttribute>().First(a => a.Handler == element.GetType()).Target);
             Renderer.SetElement(element);
             Console.WriteLine($"{element.GetType().Name}: {Renderer.Control}");
         }
