@@ -51,8 +51,7 @@ namespace NaijaTV.Droid
 
                 _adView.AdUnitId = "YOUR_BANNER_AD_UNIT_ID";
 
-                var ADRequest = new AdRequest.Builder();
-                _adView.LoadAd(ADRequest.Build());
+                _adView.LoadAd(new AdRequest.Builder().Build());
 
                 SetNativeControl(_adView);
             }

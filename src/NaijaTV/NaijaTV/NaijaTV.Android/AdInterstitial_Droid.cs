@@ -25,8 +25,7 @@ namespace NaijaTV.Droid
 
         void LoadAd() 
         {
-            var ADRequest = new AdRequest.Builder();
-            _interstitialAd.LoadAd(ADRequest.Build());
+            _interstitialAd.LoadAd(new AdRequest.Builder().Build());
         }
 
         public void ShowAd()
