@@ -7,7 +7,7 @@ using Android.App;
 [assembly: Dependency(typeof(ChangeOrientation))]
 namespace NaijaTV.Droid
 {
-    //Classe para mudar a orientatação da tela.
+    //Classe para mudar a orientação da tela.
     public class ChangeOrientation : IOrientation
     {
         public ChangeOrientation()
